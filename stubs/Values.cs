@@ -53,7 +53,4 @@ namespace UnityEngine
     {
         public WaitForSeconds(float seconds) { }
     }
-
-    // BrakeControl.cs and GasControl.cs alias it and call nothing on it.
-    public class Debug { }
 }

@@ -1,11 +1,6 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using UnityEngine;
-using Debug = UnityEngine.Debug;
 
-[Serializable]
 public class BrakeControl : MonoBehaviour
 {
     public void Start()
@@ -41,11 +36,11 @@ public class BrakeControl : MonoBehaviour
     {
         //BREAK ACTION FOR THE BİSİKLE
         hizkontrol = ileri.Speed;
-        if (hizkontrol <= 0.01f != true)
+        if (hizkontrol > 0.01f)
             if (arttir == 1)
             {
                 ileri.Speed -= 0.01f;
-                yield return new WaitForSeconds((float)0.2);
+                yield return new WaitForSeconds(0.2f);
             }
     }
 

@@ -1,11 +1,6 @@
-using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using UnityEngine;
-using Debug = UnityEngine.Debug;
 
-[Serializable]
 public class GasControl : MonoBehaviour
 {
     public void Start()
@@ -40,11 +35,11 @@ public class GasControl : MonoBehaviour
     {
         //COMMAND THE SPEED INCREASE
         hizkontrol = ileri.Speed;
-        if (hizkontrol >= 0.2f != true)
+        if (hizkontrol < 0.2f)
             if (arttir == 1)
             {
                 ileri.Speed += 0.01f;
-                yield return new WaitForSeconds((float)0.2);
+                yield return new WaitForSeconds(0.2f);
             }
     }
 
