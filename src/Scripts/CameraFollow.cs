@@ -11,17 +11,14 @@ public class CameraFollow : MonoBehaviour {
 public GameObject bike;
 
 	void Update () {
-		float x = bike.transform.position.x;
 		Vector3 tmpPos = transform.position;
-		tmpPos.x = x;
+		tmpPos.x = bike.transform.position.x;
     	transform.position = tmpPos;
-    	float y = bike.transform.position.y+2;
     	Vector3 tmpPos2 = transform.position;
-    	tmpPos2.y= y;
+    	tmpPos2.y= bike.transform.position.y+2;
     	transform.position = tmpPos2;
-    	float z = bike.transform.position.z - 10;
     	Vector3 tmpPos3 = transform.position;
-    	tmpPos3.z= z;
+    	tmpPos3.z= bike.transform.position.z - 10;
     	transform.position = tmpPos3;
     	
 	}

@@ -26,9 +26,8 @@ void Start () {
 	void Update () {
 
 if (MenuState == 1) {
-		int z = -1; 
     	Vector3 tmpPos3 = transform.position;
-    	tmpPos3.z= z; 
+    	tmpPos3.z= -1;
     	transform.position = tmpPos3;
     			guiTexture.pixelInset = new Rect(-Screen.width / 4, (-Screen.height -50) / 2,
     			 Screen.width/ 2, Screen.height-50);
@@ -48,22 +47,19 @@ if (MenuState == 1) {
  if(MenuState == 2){
  	delay = false;
 	 ileri.guigoster = 0;
-	int z2 = 1; 
   	Vector3 tmpPos4 = transform.position;
-	tmpPos4.z= z2; 
+	tmpPos4.z= 1;
   	transform.position = tmpPos4;
     			guiTexture.pixelInset = new Rect(-Screen.width / 2, -Screen.height/2,
     			  Screen.width, Screen.height);
-    			  int z3 = 2; 
     	Vector3 tmpPos5 = grassside.transform.position;
-    	tmpPos5.z= z3;
+    	tmpPos5.z= 2;
     	grassside.transform.position = tmpPos5;
     			grassside.guiTexture.pixelInset = new Rect(50,
     			 Screen.height - Screen.height/4 - 50, Screen.width / 3, 
     			 Screen.height/4);
-    			 int z4 = 2; 
     	Vector3 tmpPos6 = stoneside.transform.position;
-    	tmpPos6.z= z4; 
+    	tmpPos6.z= 2;
     	stoneside.transform.position = tmpPos6;
     			stoneside.guiTexture.pixelInset = new Rect(Screen.width / 3 + 100,
     			 Screen.height - Screen.height/4 - 50,

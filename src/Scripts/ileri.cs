@@ -30,9 +30,8 @@ void Update () {
 	PositionX = (int)gameObject.transform.position.x;
 		if( PositionX <5)
 		{
-		int x = 5 ;
 		Vector3 tmpPos2 = transform.position;
-		tmpPos2.x= x ;
+		tmpPos2.x= 5;
 		transform.position = tmpPos2;
 		}
 		
@@ -41,9 +40,8 @@ void Update () {
 	bestscoresnow = PlayerPrefs.GetInt("bestsnow");
 	bestscoresand = PlayerPrefs.GetInt("bestsand");
 	distance =(int)Vector3.Distance(this.gameObject.transform.position,target.transform.position);
-	float x10 = transform.position.x + Speed;
     	Vector3 tmpPos3 = transform.position;
-    	tmpPos3.x= x10;
+    	tmpPos3.x= transform.position.x + Speed;
     	transform.position = tmpPos3;
 
 }

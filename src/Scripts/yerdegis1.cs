@@ -19,9 +19,9 @@ void Update () {
  {
  if (nesne.collider.name == "bikes")
 
-{float x = hangiterrain.transform.position.x +   1490  ;
+{
     	Vector3 tmpPos3 = hangiterrain.transform.position;
-    	tmpPos3.x= x;
+    	tmpPos3.x= hangiterrain.transform.position.x + 1490;
     	hangiterrain.transform.position = tmpPos3;
       }
     }

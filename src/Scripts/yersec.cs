@@ -19,14 +19,12 @@ void Update () {
 	void OnMouseDown () { 
 	if(deger == 1)
 	{
-	int z = 10; 
     	Vector3 tmpPos3 = bikes.transform.position;
-    	tmpPos3.z= z; 
+    	tmpPos3.z= 10;
     	bikes.transform.position = tmpPos3;
     	
-    	int z2 = 10; 
     	Vector3 tmpPos4 = startyeri.transform.position;
-    	tmpPos4.z= z2; 
+    	tmpPos4.z= 10;
     	startyeri.transform.position = tmpPos4;
     	
     	MenuPage.MenuState = 0 ;
@@ -41,14 +39,12 @@ void Update () {
 	if(deger == 2)
 	{
 	
-	float z = 76.97905f; 
     	Vector3 tmpPos3 = bikes.transform.position;
-    	tmpPos3.z= z; 
+    	tmpPos3.z= 76.97905f;
     	bikes.transform.position = tmpPos3;
     	
-    	float z2 = 76.97905f; 
     	Vector3 tmpPos4 = startyeri.transform.position;
-    	tmpPos4.z= z2; 
+    	tmpPos4.z= 76.97905f;
     	startyeri.transform.position = tmpPos4;
     	
     	
@@ -64,14 +60,12 @@ void Update () {
 		if(deger == 3)
 	{
 	
-	int z = 55; 
     	Vector3 tmpPos3 = bikes.transform.position;
-    	tmpPos3.z= z; 
+    	tmpPos3.z= 55;
     	bikes.transform.position = tmpPos3;
     	
-    	float z2 = 54.69061f; 
     	Vector3 tmpPos4 = startyeri.transform.position;
-    	tmpPos4.z= z2; 
+    	tmpPos4.z= 54.69061f;
     	startyeri.transform.position = tmpPos4;
     	
     	
@@ -87,14 +81,12 @@ void Update () {
 			if(deger == 4)
 	{
 	
-	float z = 87.3f; 
     	Vector3 tmpPos3 = bikes.transform.position;
-    	tmpPos3.z= z; 
+    	tmpPos3.z= 87.3f;
     	bikes.transform.position = tmpPos3;
     	
-    	float z2 = 86.92561f; 
     	Vector3 tmpPos4 = startyeri.transform.position;
-    	tmpPos4.z= z2; 
+    	tmpPos4.z= 86.92561f;
     	startyeri.transform.position = tmpPos4;
     	
     	
